@@ -1,7 +1,6 @@
 // A plain stand-in of the game server's API, not the server: world objects, their footprints and
 // components, and the world's claimed cells.
 using System.Reflection;
-using Eco.Gameplay.Items;
 using Eco.Shared.Localization;
 using Eco.Shared.Math;
 
