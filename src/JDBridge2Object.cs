@@ -16,7 +16,6 @@ using Eco.Shared.Localization;
 using Eco.Shared.Serialization;
 using Eco.Shared.Utils;
 using Eco.Shared.View;
-using Eco.Shared.Math;
 using Eco.Gameplay.Blocks;
 using System.Collections.Generic;
 
