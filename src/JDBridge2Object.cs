@@ -26,8 +26,8 @@ namespace Eco.Mods.TechTree
     /// PropertyAuthComponent. Nothing else in this class checks who may place or use it. The
     /// serialization attribute sits on the class itself, so it covers every bridge instance.
     /// </summary>
-    [Eco.Shared.Serialization.SerializedAttribute]
-    [Eco.Gameplay.Objects.RequireComponent(typeof(PropertyAuthComponent))]
+    [Serialized]
+    [RequireComponent(typeof(PropertyAuthComponent))]
     public class JDBridge2Object : WorldObject
     {
         /// <summary>
