@@ -23,27 +23,14 @@ namespace Eco.Mods.TechTree
 {
     /// <summary>
     /// The authorization requirement described for this bridge comes from the required
-    /// PropertyAuthComponent. Nothing else in this class checks who may place or use it. The
-    /// serialization attribute sits on the class itself, so it covers every bridge instance.
+    /// PropertyAuthComponent. Nothing else in this class checks who may place or use it.
     /// </summary>
     [Serialized]
     [RequireComponent(typeof(PropertyAuthComponent))]
     public class JDBridge2Object : WorldObject
     {
-        /// <summary>
-        /// This is the name shown to players for the bridge. It is built anew on every read rather
-        /// than stored in a field, so it adds no serialized state to the object.
-        /// </summary>
         public override LocString DisplayName { get { return Localizer.DoStr("Large Bridge "); } }
 
-        /// <summary>
-        /// A static constructor runs once for the type, before the first instance is created or any
-        /// static member is used. This registers the footprint for JDBridge2Object before any
-        /// bridge exists. The footprint is registered against the type given as the generic
-        /// argument, so every bridge shares this one shape. No instance can have a different
-        /// footprint. If the class is renamed, the generic argument here must follow it, or the
-        /// footprint is registered for the wrong type.
-        /// </summary>
         static JDBridge2Object()
         {
             // The footprint is 24 blocks along x (from -12 to 11) by 6 along z (from -2 to 3), all
